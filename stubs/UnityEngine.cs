@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine: only what src/ calls, printing what it would do.
 using static System.Console;
 namespace UnityEngine;
-
 public record struct Vector3(float x, float y, float z)
 {
     public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
