@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what src/ calls, printing what it would do.
+// Stand-in for Unity: only what src/ calls, printing what it does.
 using static System.Console;
 namespace UnityEngine;
 public record struct Vector3(float x, float y, float z)
@@ -12,7 +12,7 @@ public class MonoBehaviour : GameObject { }
 public class Renderer { public bool enabled { set => WriteLine($"enabled {value}"); } }
 public class AudioSource { public void PlayOneShot(AudioClip clip, float volume) => WriteLine($"sound {volume}"); }
 public class Rigidbody { public bool useGravity = true; public void AddForce(Vector3 force) => WriteLine($"force {force} gravity {useGravity}"); }
-public class Camera { public static Camera main = new(); public Ray ScreenPointToRay(Vector3 p) => new(new(p.x, p.y, 0), new(0, 0, 1)); }
+public class Camera { public static Camera main = new(); public Ray ScreenPointToRay(Vector3 p) => new(p * .5f, new(0, 0, 1)); public Vector3 WorldToScreenPoint(Vector3 p) => p * 2; }
 public class GameObject
 {
     static Dictionary<string, GameObject> tagged = new();
@@ -24,10 +24,9 @@ public class GameObject
     public Renderer renderer = new();
     public T GetComponent<T>() where T : Rigidbody => (T)rigidbody;
     public static GameObject FindWithTag(string tag) => tagged[tag];
-
     public static GameObject Instantiate(GameObject original, Vector3 position, Vector3 rotation)
     {
         WriteLine($"new at {position}");
-        return new() { position = position, rotation = rotation };
+        return new() { position = position };
     }
 }

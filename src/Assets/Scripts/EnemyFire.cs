@@ -21,7 +21,7 @@ public class EnemyFire : MonoBehaviour
         GameObject deathStar = GameObject.FindWithTag("DeathStar");
         Vector3 starPos = new Vector3(deathStar.transform.position.x, deathStar.transform.position.y, deathStar.transform.position.z);
 
-        Ray tempRay = Camera.main.ScreenPointToRay(starPos);
+        Ray tempRay = Camera.main.ScreenPointToRay(Camera.main.WorldToScreenPoint(starPos));
         Vector3 newStartPosition = tempRay.origin + tempRay.direction * -3.0f;
         GameObject bullet =  Instantiate(Bullet, newStartPosition, transform.rotation) as GameObject;
         audio.PlayOneShot(FireSound, 0.6f);
