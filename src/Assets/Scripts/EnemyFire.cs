@@ -19,7 +19,7 @@ public class EnemyFire : MonoBehaviour
     void startFire()
     {
         GameObject deathStar = GameObject.FindWithTag("DeathStar");
-        Vector3 starPos = new Vector3(deathStar.transform.position.x, deathStar.transform.position.y, deathStar.transform.position.z);
+        Vector3 starPos = deathStar.transform.position;
 
         Ray tempRay = Camera.main.ScreenPointToRay(Camera.main.WorldToScreenPoint(starPos));
         Vector3 newStartPosition = tempRay.origin + tempRay.direction * -3.0f;
